@@ -1,0 +1,19 @@
+using System;
+
+internal sealed class StringHasher
+{
+  internal static UInt32 ComputeStringHash(string s)
+  {
+    UInt32 hash = 0;
+    if (s != null)
+    {
+      hash = ((UInt32)0x811C9DC5);
+      for (int i = 0; i < s.Length; i++)
+      {
+        hash = ((UInt32)(s[i] ^ hash) * (UInt32)0x1000193);
+      }
+    }
+    return (hash);
+  }
+
+}
