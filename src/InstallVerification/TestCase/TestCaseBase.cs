@@ -1,0 +1,8 @@
+using System;
+
+namespace InstallVerification.TestCase
+{
+    public abstract class TestCaseBase
+    {
+    }
+}
