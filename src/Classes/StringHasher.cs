@@ -7,13 +7,13 @@ internal sealed class StringHasher
     UInt32 hash = 0;
     if (s != null)
     {
-      hash = ((UInt32)0x811C9DC5);
+      hash = 0x811C9DC5;
       for (int i = 0; i < s.Length; i++)
       {
-        hash = ((UInt32)(s[i] ^ hash) * (UInt32)0x1000193);
+        hash = (s[i] ^ hash) * 0x1000193;
       }
     }
-    return (hash);
+    return hash;
   }
 
 }
